@@ -9,9 +9,9 @@ $db "insert into hotwebsite(title, url) values('old', 'http://o/'), ('new', 'htt
 insert into resume1(title, content) values('r1a', 'c'), ('r1b', 'c');
 insert into resume2(title, content) values('r2a', 'c'), ('r2b', 'c');
 insert into honor(title) values('h1'), ('h2');
+insert into productions(title, content) values('other', '-');
 insert into productions(title, content) select 'T' || value || 'kw', '-' from generate_series(1, 6);
-insert into productions(title, content) select 'C' || value, 'a kw' from generate_series(1, 6);
-insert into productions(title, content) values('other', '-');"
+insert into productions(title, content) select 'C' || value, 'a kw' from generate_series(1, 6);"
 nginx -p $t -c nginx.conf 2> log
 fastcgi-mono-server4 /applications=/:src /socket=tcp:127.0.0.1:9001 >> log 2>&1 &
 trap "kill $!; nginx -p $t -c nginx.conf -s stop 2> /dev/null" EXIT
@@ -54,7 +54,6 @@ ok "matches by title and content" has 'T1kw</h4>.*C4</h4>'
 ok "no row that doesn't match" no other
 ok "link to page 2" has "__doPostBack('AspNetPager1','2')"
 post 'productions.aspx?keyword=kw' -d __EVENTTARGET=AspNetPager1 -d __EVENTARGUMENT=2
-ok "page 2 holds the rest" count '<h4>' 2
-ok "page 2 holds C5 and C6" has 'C5</h4>.*C6</h4>'
+ok "page 2 holds the rest" has '^<h4>C5</h4><p>a kw</p><h4>C6</h4><p>a kw</p>$'
 echo "$pass passed, $fail failed"
 [ $fail = 0 ]
