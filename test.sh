@@ -55,5 +55,7 @@ ok "no row that doesn't match" no other
 ok "link to page 2" has "__doPostBack('AspNetPager1','2')"
 post 'productions.aspx?keyword=kw' -d __EVENTTARGET=AspNetPager1 -d __EVENTARGUMENT=2
 ok "page 2 holds the rest" has '^<h4>C5</h4><p>a kw</p><h4>C6</h4><p>a kw</p>$'
+get productions.aspx
+ok "no keyword lists every production" has '<h4>other</h4>'
 echo "$pass passed, $fail failed"
 [ $fail = 0 ]

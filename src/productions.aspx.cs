@@ -12,12 +12,12 @@ using System.Data.OleDb;
 public partial class productions : System.Web.UI.Page
 {
 
-    public static string kw = null;
+    public string kw = null;
     DB db = new DB();
     protected void Page_Load(object sender, EventArgs e)
     {
-        // The keyword query value must be present, or ToString throws.
-        kw = Request.QueryString["keyword"].ToString();
+        // A missing keyword searches with an empty one, which matches every production.
+        kw = Request.QueryString["keyword"] ?? "";
 
      DataTable dt1 = new DataTable();
      // The full match set is loaded only to count rows for the pager.
@@ -32,7 +32,7 @@ public partial class productions : System.Web.UI.Page
     public void BindData()
     {
        OleDbConnection conop = db.GetCon();
-        string kw1 = Request.QueryString["keyword"].ToString();
+        string kw1 = Request.QueryString["keyword"] ?? "";
         OleDbDataAdapter adddapter = CreateSearchAdapter(conop, kw1);
         DataSet ds = new DataSet();
         // CurrentPageIndex is 1-based: PageSize 10 on page 3 skips 20 rows and keeps rows 20 to
