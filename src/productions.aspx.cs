@@ -31,13 +31,13 @@ public partial class productions : System.Web.UI.Page
     }
     public void BindData()
     {
-       OleDbConnection conop = db.GetCon();
+       OleDbConnection con = db.GetCon();
         string kw1 = Request.QueryString["keyword"] ?? "";
-        OleDbDataAdapter adddapter = CreateSearchAdapter(conop, kw1);
+        OleDbDataAdapter adapter = CreateSearchAdapter(con, kw1);
         DataSet ds = new DataSet();
         // CurrentPageIndex is 1-based: PageSize 10 on page 3 skips 20 rows and keeps rows 20 to
         // 29.
-        adddapter.Fill(ds, AspNetPager1.PageSize * (AspNetPager1.CurrentPageIndex - 1), 
+        adapter.Fill(ds, AspNetPager1.PageSize * (AspNetPager1.CurrentPageIndex - 1), 
             AspNetPager1.PageSize, "temptbl");
        
         DataTable dt1 = ds.Tables["temptbl"];
