@@ -22,9 +22,7 @@ public partial class aboutMe : System.Web.UI.Page
         }
     public void comm(string sql, Repeater rp)
     {
-        DataTable dt1 = null;
-        dt1 = db.reDt(sql);
-        rp.DataSource = dt1;
+        rp.DataSource = db.reDt(sql);
         rp.DataBind();
     }
     }

@@ -20,9 +20,7 @@ public partial class index : System.Web.UI.Page
         /// </summary>
         public void comm(string sql, Repeater rp)
         {
-            DataTable dt1 = null;
-            dt1 = db.reDt(sql);
-            rp.DataSource = dt1;
+            rp.DataSource = db.reDt(sql);
             rp.DataBind();
         }
 

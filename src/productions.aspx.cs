@@ -40,8 +40,7 @@ public partial class productions : System.Web.UI.Page
         adapter.Fill(ds, AspNetPager1.PageSize * (AspNetPager1.CurrentPageIndex - 1), 
             AspNetPager1.PageSize, "temptbl");
        
-        DataTable dt1 = ds.Tables["temptbl"];
-        sWT.DataSource = dt1;
+        sWT.DataSource = ds.Tables["temptbl"];
 
         sWT.DataBind();
     }
